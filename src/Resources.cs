@@ -27,8 +27,7 @@ namespace ChatConfig.Properties {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     // The base name must match the embedded .resources name, namespace plus file,
                     // or every lookup below throws MissingManifestResourceException on first use.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ChatConfig.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("ChatConfig.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
